@@ -1,0 +1,6 @@
+using System;
+
+[Serializable]
+public class J_EasyJoystickTemplate : UnityEngine.MonoBehaviour
+{
+}
